@@ -1,0 +1,65 @@
+namespace RemotingServeur
+{
+    using System;
+    using RemotingInterfaces;
+
+    public class RemoteOperation : MarshalByRefObject, IRemoteOperation
+    {
+        //signature de la methode d'instance de la classe
+        public override Object InitializeLifetimeService()
+        {
+            return null; // forcer la classe à vivre pour une durée indéterminée
+        } 
+
+        private int nombre = 0;
+        
+        public int Addition(int a, int b)
+        {
+            Console.WriteLine(String.Format("Appel client sur Addition() : a={0}, b={1}", a, b));
+            return a + b;
+        }
+
+        public int Incrementation(int valeur)
+        {
+            Console.WriteLine(String.Format("Appel client sur Incrementation() : valeur={0}", valeur));
+            this.nombre += valeur;
+            return this.nombre;
+        }
+
+        public int NbAleatoireA()
+        {
+            Console.WriteLine(String.Format("Appel client sur NbAleatoire()"));
+            int nb;
+            Random r = new Random(DateTime.Now.Millisecond);
+            nb = r.Next(1, 10);  // renvoi un nombre au hasard, ici entre 1 et 9
+            
+            return nb;
+        }
+
+        public int NbAleatoireB()
+        {
+            Console.WriteLine(String.Format("Appel client sur NbAleatoire()"));
+            int nb;
+            Random r = new Random(DateTime.Now.Second);
+            nb = r.Next(1, 10);  // renvoi un nombre au hasard, ici entre 1 et 9
+
+            return nb;
+        }
+
+        public string TestCalcul(int a, int b, int retour)
+        {
+            string reponse1 = "Mauvaise réponse !";
+            string reponse2 = "Bonne réponse !";
+            int nb = a * b;
+
+            if (retour == nb)
+            {
+                return reponse2;
+            }
+            else
+            {
+                return reponse1;
+            }
+        }
+    }
+}
