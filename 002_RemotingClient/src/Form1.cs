@@ -92,12 +92,14 @@ namespace RemotingClient
 
 			try
 			{
-				// Crée un canal et l'inscrit pour l'utilisation
+				// Crée un canal et l'inscrit pour l'utilisation, une seule fois par processus :
+				// le canal "tcp" du premier Form1 sert aussi aux suivants
 				System.Runtime.Remoting.Channels.Tcp.TcpChannel channel = new System.Runtime.Remoting.Channels.Tcp.TcpChannel();
 				// Activator.GetObject only builds a proxy and does not contact the server. A
 				// server that is down is therefore not caught here; the error appears on the first
 				// remote call and is handled by that call's catch.
-				System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(channel);
+				if (System.Runtime.Remoting.Channels.ChannelServices.GetChannel(channel.ChannelName) == null)
+					System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(channel);
 			
 				// Crée un proxy pour le serveur; c'est lui qui va nous fournir l'interface
 				this.remoteOperation = (RemotingInterfaces.IRemoteOperation)System.Activator.GetObject(typeof(RemotingInterfaces.IRemoteOperation),
