@@ -120,5 +120,19 @@ namespace RemotingTests
             Assert.Equal(0, Verifier(form, "3", "3", "6", "9", "12", "15", "18", "21", "24", "27"));
             Assert.Equal("9", Controle<Label>(form, "lbl_resultat").Text);
         }
+
+        [Fact]
+        public void Generer_un_calcul_place_deux_nombres_du_serveur_en_ligne_1()
+        {
+            Form1 form = OuvrirForm1();
+
+            int messages;
+            Cliquer<Form>(form, "Btn_GenereCalcul", out messages);
+
+            Assert.Equal(0, messages);
+            Assert.InRange(int.Parse(Controle<TextBox>(form, "TxtBoxA1").Text), 1, 9);
+            Assert.InRange(int.Parse(Controle<TextBox>(form, "TxtBoxB1").Text), 1, 9);
+            Assert.Equal("Vérification Calcul", Controle<Button>(form, "Btn_Verif1").Text);
+        }
     }
 }

@@ -68,6 +68,7 @@ namespace RemotingClient
 		private System.Windows.Forms.Label lbl_score;
 		private System.Windows.Forms.Label lbl_resultat;
 		private System.Windows.Forms.Button Btn_retour;
+		private System.Windows.Forms.Button Btn_GenereCalcul;
 
 		/// <summary>
 		/// This field is null when the constructor's try block fails. Every remote call is guarded
@@ -194,6 +195,7 @@ namespace RemotingClient
 			this.lbl_score = new System.Windows.Forms.Label();
 			this.lbl_resultat = new System.Windows.Forms.Label();
 			this.Btn_retour = new System.Windows.Forms.Button();
+			this.Btn_GenereCalcul = new System.Windows.Forms.Button();
 			this.SuspendLayout();
 			// 
 			// TxtBoxA1
@@ -688,10 +690,21 @@ namespace RemotingClient
 			this.Btn_retour.UseVisualStyleBackColor = true;
 			this.Btn_retour.Click += new System.EventHandler(this.Btn_retour_Click);
 			// 
+			// Btn_GenereCalcul
+			// 
+			this.Btn_GenereCalcul.Location = new System.Drawing.Point(316, 262);
+			this.Btn_GenereCalcul.Name = "Btn_GenereCalcul";
+			this.Btn_GenereCalcul.Size = new System.Drawing.Size(130, 36);
+			this.Btn_GenereCalcul.TabIndex = 75;
+			this.Btn_GenereCalcul.Text = "Générer un calcul";
+			this.Btn_GenereCalcul.UseVisualStyleBackColor = true;
+			this.Btn_GenereCalcul.Click += new System.EventHandler(this.Btn_GenereCalcul_Click);
+			// 
 			// Form1
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(508, 333);
+			this.Controls.Add(this.Btn_GenereCalcul);
 			this.Controls.Add(this.Btn_retour);
 			this.Controls.Add(this.lbl_resultat);
 			this.Controls.Add(this.lbl_score);
