@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using Xunit;
 
 namespace RemotingTests
@@ -8,12 +7,12 @@ namespace RemotingTests
     // Lance le vrai RemotingServeur.exe (port 1069) le temps des tests
     public class ServeurFixture : IDisposable
     {
-        public Process Serveur { get; private set; }
+        private readonly Process serveur;
 
         public ServeurFixture()
         {
-            Serveur = Demarrer();
-            Assert.Equal("Le serveur a démarré avec succés", Serveur.StandardOutput.ReadLine());
+            serveur = Demarrer();
+            Assert.Equal("Le serveur a démarré avec succés", serveur.StandardOutput.ReadLine());
         }
 
         public static Process Demarrer()
@@ -28,10 +27,10 @@ namespace RemotingTests
 
         public void Dispose()
         {
-            Serveur.StandardInput.Close();
-            if (!Serveur.WaitForExit(5000))
+            serveur.StandardInput.Close();
+            if (!serveur.WaitForExit(5000))
             {
-                Serveur.Kill();
+                serveur.Kill();
             }
         }
     }
