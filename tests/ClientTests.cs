@@ -95,6 +95,37 @@ namespace RemotingTests
         }
 
         [Fact]
+        public void Fermer_la_derniere_fenetre_termine_l_application()
+        {
+            FormulaireDebut debut = new FormulaireDebut();
+            bool termine = true;
+            int ticks = 0;
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                ticks++;
+                if (ticks == 1)
+                {
+                    int messages;
+                    FormulaireDebut retour = Cliquer<FormulaireDebut>(Entrainement(debut), "Btn_retour", out messages);
+                    Entrainement(retour).Close();
+                }
+                else if (ticks == 50)
+                {
+                    // les fenêtres cachées tiennent encore la boucle : on l'arrête pour ne pas bloquer
+                    termine = false;
+                    debut.Close();
+                }
+            };
+            timer.Start();
+            // comme Main
+            Application.Run(debut);
+            timer.Dispose();
+            Assert.True(termine);
+        }
+
+        [Fact]
         public void La_verification_colore_chaque_ligne_et_compte_les_bonnes()
         {
             Form1 form = OuvrirForm1();

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using RemotingInterfaces;
@@ -31,6 +32,9 @@ namespace RemotingTests
 
             Assert.InRange(remoteOperation.NbAleatoireA(), 1, 9);
             Assert.InRange(remoteOperation.NbAleatoireB(), 1, 9);
+            // des appels rapprochés ne redonnent pas tous le même nombre
+            int[] tirages = Enumerable.Range(0, 10).Select(i => remoteOperation.NbAleatoireB()).ToArray();
+            Assert.True(Enumerable.Range(1, 9).Count(i => tirages[i] != tirages[i - 1]) >= 3);
 
             Assert.Equal("Bonne réponse !", remoteOperation.TestCalcul(7, 3, 21));
             Assert.Equal("Mauvaise réponse !", remoteOperation.TestCalcul(7, 3, 20));

@@ -12,6 +12,10 @@ namespace RemotingServeur
         } 
 
         private int nombre = 0;
+
+        // un seul générateur pour tous les appels : recréé à chaque appel avec l'heure pour graine,
+        // il redonnait le même nombre aux appels proches
+        private Random r = new Random();
         
         public int Addition(int a, int b)
         {
@@ -22,16 +26,18 @@ namespace RemotingServeur
         public int Incrementation(int valeur)
         {
             Console.WriteLine(String.Format("Appel client sur Incrementation() : valeur={0}", valeur));
-            this.nombre += valeur;
-            return this.nombre;
+            lock (this)
+            {
+                this.nombre += valeur;
+                return this.nombre;
+            }
         }
 
         public int NbAleatoireA()
         {
             Console.WriteLine(String.Format("Appel client sur NbAleatoire()"));
             int nb;
-            Random r = new Random(DateTime.Now.Millisecond);
-            nb = r.Next(1, 10);  // renvoi un nombre au hasard, ici entre 1 et 9
+            lock (r) nb = r.Next(1, 10);  // renvoi un nombre au hasard, ici entre 1 et 9
             
             return nb;
         }
@@ -40,8 +46,7 @@ namespace RemotingServeur
         {
             Console.WriteLine(String.Format("Appel client sur NbAleatoire()"));
             int nb;
-            Random r = new Random(DateTime.Now.Second);
-            nb = r.Next(1, 10);  // renvoi un nombre au hasard, ici entre 1 et 9
+            lock (r) nb = r.Next(1, 10);  // renvoi un nombre au hasard, ici entre 1 et 9
 
             return nb;
         }

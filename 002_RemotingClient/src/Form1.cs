@@ -79,8 +79,8 @@ namespace RemotingClient
 		private System.ComponentModel.Container components = null;
 
 		/// <summary>
-		/// This field is only non-zero while Btn_Verif_Click runs. Both paths out of that method
-		/// set it back to 0.
+		/// This field is only non-zero while Btn_Verif_Click runs. Every path out of that method
+		/// sets it back to 0.
 		/// </summary>
 		private int score = 0;
 
@@ -962,12 +962,18 @@ namespace RemotingClient
 				}
 
 			}
-			catch
+			catch (Exception erreur) when (erreur is FormatException || erreur is OverflowException)
 			{
 				// Resetting here keeps a partial count from a failed pass out of the next attempt.
 				// In that case lbl_resultat keeps its previous value.
 				score = 0;
 				MessageBox.Show("Merci de remplir tous les champs !");
+			}
+			catch
+			{
+				// Any other error comes from the server call.
+				score = 0;
+				MessageBox.Show("Erreur de connexion au serveur");
 			}
 			
 		}
@@ -1100,11 +1106,12 @@ namespace RemotingClient
 
 		/// <summary>
 		/// The form is hidden rather than closed, so it and its proxy stay alive while the start
-		/// screen is shown.
+		/// screen is shown. It is closed when that start screen closes.
 		/// </summary>
 		private void Btn_retour_Click(object sender, System.EventArgs e)
 		{
 			FormulaireDebut form4 = new FormulaireDebut();
+			form4.Closed += delegate { this.Close(); };
 			form4.Show();
 			this.Hide();
 		}

@@ -95,8 +95,9 @@ namespace RemotingClient
         {
             Form1 RCT = new Form1();
             // Hiding, not closing, is required: this form is the one passed to Application.Run, so
-            // closing it would end the message loop and take the new window down with it. The
-            // process therefore keeps running after the new window closes.
+            // closing it would end the message loop and take the new window down with it. It is
+            // closed when the new window closes, so the process ends with it.
+            RCT.Closed += delegate { this.Close(); };
             this.Hide();
             RCT.Show();
             
