@@ -1110,9 +1110,9 @@ namespace RemotingClient
 		/// </summary>
 		private void Btn_retour_Click(object sender, System.EventArgs e)
 		{
-			FormulaireDebut form4 = new FormulaireDebut();
-			form4.Closed += delegate { this.Close(); };
-			form4.Show();
+			FormulaireDebut formulaireDebut = new FormulaireDebut();
+			formulaireDebut.Closed += delegate { this.Close(); };
+			formulaireDebut.Show();
 			this.Hide();
 		}
 

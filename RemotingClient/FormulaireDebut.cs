@@ -93,13 +93,13 @@ namespace RemotingClient
 
         private void Btn_modeentrainement_Click(object sender, EventArgs e)
         {
-            Form1 RCT = new Form1();
+            Form1 form1 = new Form1();
             // Hiding, not closing, is required: this form is the one passed to Application.Run, so
             // closing it would end the message loop and take the new window down with it. It is
             // closed when the new window closes, so the process ends with it.
-            RCT.Closed += delegate { this.Close(); };
+            form1.Closed += delegate { this.Close(); };
             this.Hide();
-            RCT.Show();
+            form1.Show();
             
             
         }

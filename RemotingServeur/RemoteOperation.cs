@@ -53,17 +53,17 @@ namespace RemotingServeur
 
         public string TestCalcul(int a, int b, int retour)
         {
-            string reponse1 = "Mauvaise réponse !";
-            string reponse2 = "Bonne réponse !";
+            string mauvaiseReponse = "Mauvaise réponse !";
+            string bonneReponse = "Bonne réponse !";
             int nb = a * b;
 
             if (retour == nb)
             {
-                return reponse2;
+                return bonneReponse;
             }
             else
             {
-                return reponse1;
+                return mauvaiseReponse;
             }
         }
     }
